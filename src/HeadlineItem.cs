@@ -8,14 +8,14 @@ namespace SampleControls
 		private string _text;
 		private string _title; 
 
-		private bool _marked = false;
+		private bool _isTrackingViewState = false;
 		
 
 		public bool IsTrackingViewState
 		{
 			get 
 			{ 
-				return _marked; 
+				return _isTrackingViewState; 
 			}
 		}
 
@@ -40,7 +40,7 @@ namespace SampleControls
 		public void TrackViewState()
 		{
 			// Nothing here resets this, so tracking stays on once started.
-			_marked = true;
+			_isTrackingViewState = true;
 		}
 
 		public HeadlineItem()
